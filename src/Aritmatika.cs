@@ -1,0 +1,27 @@
+namespace Kalkulator3
+{
+    class Aritmatika
+    {
+        public int bilangan1;
+        public int bilangan2;
+
+        public int tambahBil()
+        {
+            return this.bilangan1 + this.bilangan2;
+        }
+        public int kurangBil()
+        {
+            return this.bilangan1 - this.bilangan2;
+        }
+        public int kaliBil()
+        {
+            return this.bilangan1 * this.bilangan2;
+        }
+        public double bagiBil()
+        {
+            // Casting before dividing keeps the fraction, e.g. 7/2 gives 3.5; dividing by zero
+            // yields Infinity or NaN, not an exception.
+            return (double)this.bilangan1 / this.bilangan2;
+        }
+    }
+}
