@@ -2,18 +2,18 @@ namespace Kalkulator3
 {
     class Aritmatika
     {
-        public int bilangan1;
-        public int bilangan2;
+        public long bilangan1;
+        public long bilangan2;
 
-        public int tambahBil()
+        public long tambahBil()
         {
             return this.bilangan1 + this.bilangan2;
         }
-        public int kurangBil()
+        public long kurangBil()
         {
             return this.bilangan1 - this.bilangan2;
         }
-        public int kaliBil()
+        public long kaliBil()
         {
             return this.bilangan1 * this.bilangan2;
         }

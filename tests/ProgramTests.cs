@@ -7,8 +7,12 @@ namespace Kalkulator3.Tests
 {
     public class ProgramTests
     {
-        [Fact]
-        public void PrintsTheFourResultsOfTwoIntegers()
+        [Theory]
+        [InlineData("7", "2", "9", "5", "14", "3.5")]
+        // Results beyond the int range must not wrap.
+        [InlineData("2000000000", "2000000000", "4000000000", "0", "4000000000000000000", "1")]
+        [InlineData("2000000000", "-2000000000", "0", "4000000000", "-4000000000000000000", "-1")]
+        public void PrintsTheFourResultsOfTwoIntegers(string bilangan1, string bilangan2, string sum, string difference, string product, string quotient)
         {
             ProcessStartInfo start = new ProcessStartInfo("dotnet", Path.Combine(AppContext.BaseDirectory, "Kalkulator3.dll"));
             start.RedirectStandardInput = true;
@@ -16,13 +20,13 @@ namespace Kalkulator3.Tests
             start.RedirectStandardError = true;
             start.Environment["DOTNET_SYSTEM_GLOBALIZATION_INVARIANT"] = "1";
             using Process program = Process.Start(start);
-            program.StandardInput.WriteLine("7");
-            program.StandardInput.WriteLine("2");
+            program.StandardInput.WriteLine(bilangan1);
+            program.StandardInput.WriteLine(bilangan2);
             program.StandardInput.Close();
             string output = program.StandardOutput.ReadToEnd();
             program.WaitForExit();
             // Console.ReadKey throws once input is redirected, so only the output is judged.
-            Assert.Equal("Hasil penambahan  = 9\nHasil pengurangan = 5\nHasil perkalian   = 14\nHasil pembagian   = 3.5\n", output.ReplaceLineEndings("\n"));
+            Assert.Equal($"Hasil penambahan  = {sum}\nHasil pengurangan = {difference}\nHasil perkalian   = {product}\nHasil pembagian   = {quotient}\n", output.ReplaceLineEndings("\n"));
         }
     }
 }
